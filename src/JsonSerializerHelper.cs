@@ -1,0 +1,36 @@
+using Newtonsoft.Json;
+using System.IO;
+
+namespace Meldania
+{
+    public static class JsonSerializerHelper
+    {
+        /// <summary>
+        /// Extension writing any object as indented JSON, overwriting the file.
+        /// </summary>
+        public static void SaveJsonFile(this object obj, string filename)
+        {
+            JsonSerializer o = new JsonSerializer();
+            o.Formatting = Newtonsoft.Json.Formatting.Indented;
+            using (var sw = new StreamWriter(filename))
+            {
+                o.Serialize(sw, obj);
+            }
+        }
+
+        /// <summary>
+        /// Without a target type the result is a generic JSON object tree, not the original type.
+        /// </summary>
+        public static object LoadJsonFile(string filename)
+        {
+            JsonSerializer o = new JsonSerializer();
+            using (StreamReader sr = new StreamReader(filename))
+            {
+                using (JsonTextReader jtr = new JsonTextReader(sr))
+                {
+                    return o.Deserialize(jtr);
+                }
+            }
+        }
+    }
+}
