@@ -8,7 +8,7 @@ namespace Meldania
     public static class SamplerHelper
     {
         /// <summary>
-        /// Windows start at 0 through Count - windowLength - 1; the window at positiveIndex goes to
+        /// Windows start at 0 through Count - windowLength; the window at positiveIndex goes to
         /// the positive collection, all others to the negative one.
         /// </summary>
         public static void SampleWithSlidingWindow<T>(
@@ -19,9 +19,9 @@ namespace Meldania
             ICollection<T[]> targetPositiveCollection
             )
         {
-            // The strict less-than excludes the window ending at the last element; a sequence no
-            // longer than windowLength yields nothing.
-            for (int i = 0; i < seq.Count - windowLength; i++)
+            // The bound includes the window ending at the last element; a sequence shorter than
+            // windowLength yields nothing.
+            for (int i = 0; i <= seq.Count - windowLength; i++)
             {
                 var arr = seq.Skip(i).Take(windowLength).ToArray();
                 //tomo una muestra en cada caso
@@ -63,7 +63,7 @@ namespace Meldania
                 var seq = seqenum.Current;
                 var posidx = idxenum.Current;
                 //evaluamos que se parezcan
-                for (int i = 0; i < seq.Count - windowLength; i++)
+                for (int i = 0; i <= seq.Count - windowLength; i++)
                 {
                     //no comparamos el caso de operación normal
                     if (i == posidx)
