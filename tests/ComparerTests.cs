@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Meldania;
 using Xunit;
 
 namespace Meldania.Tests
