@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.IO;
+using System.Globalization;
 
 namespace Meldania
 {
@@ -33,10 +34,12 @@ namespace Meldania
                 for (int i = 0; i < attCount; i++)
                     arff.WriteLine("@ATTRIBUTE c{0} NUMERIC", i);
                 arff.WriteLine("@DATA");
-                // Every value, label included, is converted to int, so fractional values cannot
-                // round-trip.
+                // The label is converted to int to match the class list; the values are written
+                // in invariant culture, and a shorter row is padded with missing values ("?").
                 var stringData = data.Select(
-                    x => x.Select(y => Convert.ChangeType(y, TypeCode.Int32).ToString())
+                    x => x.Take(1).Select(y => Convert.ChangeType(y, TypeCode.Int32).ToString())
+                        .Concat(x.Skip(1).Select(y => Convert.ToString(y, CultureInfo.InvariantCulture)))
+                        .Concat(Enumerable.Repeat("?", attCount - x.Skip(1).Count()))
                 ).Select(x => string.Join(",",x));
                 foreach (var seq in stringData)
                 {

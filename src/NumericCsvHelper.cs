@@ -31,8 +31,8 @@ namespace Meldania
         }
 
         /// <summary>
-        /// Writes one delimited line per row; values are converted to int before writing, so
-        /// doubles lose their fractional part.
+        /// Writes one delimited line per row; values are written as T formats them, which is how
+        /// LoadPlain parses them back.
         /// </summary>
         public static void SavePlain<T>(
             string filename, 
@@ -41,7 +41,7 @@ namespace Meldania
         ) where T:struct
         {
             var strings = data.Select(
-                x => x.Select(y => Convert.ChangeType(y,TypeCode.Int32).ToString())
+                x => x.Select(y => y.ToString())
             );
             using(StreamWriter writer = new StreamWriter(filename))
             {

@@ -54,8 +54,8 @@ namespace Meldania
             var seqenum2 = sequences.GetEnumerator();
             var idxenum2 = positiveIndices.GetEnumerator();
             //reseteamos el estado de los numeradores
-            seqenum.Reset();
-            idxenum.Reset();
+            seqenum = sequences.GetEnumerator();
+            idxenum = positiveIndices.GetEnumerator();
             //iteramos en los pares idx-seq
             while (idxenum.MoveNext() && seqenum.MoveNext())
             {
@@ -69,8 +69,8 @@ namespace Meldania
                     if (i == posidx)
                         continue;
                     //hacemos un sliding window en segundo enumerador
-                    seqenum2.Reset();
-                    idxenum2.Reset();
+                    seqenum2 = sequences.GetEnumerator();
+                    idxenum2 = positiveIndices.GetEnumerator();
                     while (idxenum2.MoveNext() && seqenum2.MoveNext())
                     {
                         var seq2 = seqenum2.Current;

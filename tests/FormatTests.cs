@@ -39,6 +39,10 @@ namespace Meldania.Tests
             NumericCsvHelper.SavePlain(path, Rows, ';');
             Assert.Equal("0;3;4", File.ReadLines(path).First());
             Assert.Equal(Rows, NumericCsvHelper.LoadPlain<int>(path, ';'));
+
+            var wide = new[] { new[] { 0.25, 1.5 }, new[] { 5000000000.0, -2.75 } };
+            NumericCsvHelper.SavePlain(path, wide, ';');
+            Assert.Equal(wide, NumericCsvHelper.LoadPlain<double>(path, ';'));
             File.Delete(path);
         }
 
@@ -57,6 +61,9 @@ namespace Meldania.Tests
                 "0,3,4",
                 "1,20,6",
             }, File.ReadAllLines(path));
+
+            ARFFHelper.SavePlain(path, new[] { new[] { 0, 0.5, 2.25 }, new[] { 1, 7.0 } });
+            Assert.Equal(new[] { "0,0.5,2.25", "1,7,?" }, File.ReadAllLines(path).Skip(5));
             File.Delete(path);
         }
 

@@ -25,6 +25,10 @@ namespace Meldania.Tests
             // [1, 2] stands again at 3 in the first sequence and at 1 in the second.
             Assert.Equal(2, collisions);
             Assert.Equal(2.0, spread);
+
+            SamplerHelper.EvaluateSlidingWindow(sequences.Select(x => x), new[] { 0, 2 }.Select(x => x), 2, out var lazyCollisions, out var lazySpread);
+            Assert.Equal(2, lazyCollisions);
+            Assert.Equal(2.0, lazySpread);
         }
 
         [Fact]
