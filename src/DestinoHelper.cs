@@ -49,9 +49,9 @@ namespace Meldania
                         // The count field is dropped so each row matches the class-first layout of
                         // the other formats.
                         var lineData = lineNumbers.Skip(2);
-                        var line2 = lineClass.Concat(lineData);
+                        var classAndData = lineClass.Concat(lineData);
                         var arrline = 
-                            line2.Select(x => (T)Convert.ChangeType(x,typeof(T))).ToArray();
+                            classAndData.Select(x => (T)Convert.ChangeType(x,typeof(T))).ToArray();
                         result.Add(arrline);
                     }
                 }
@@ -85,8 +85,8 @@ namespace Meldania
                     var seqvars = seq.Skip(1).Select(x => _ToInt(x).ToString());
                     // Each row is written as class, value count, then values, which is the layout
                     // LoadPlain expects.
-                    var list3 = new[] { cls.ToString(), seqvars.Count().ToString() }.Concat(seqvars);
-                    var seqString = string.Join(" ", list3);
+                    var fields = new[] { cls.ToString(), seqvars.Count().ToString() }.Concat(seqvars);
+                    var seqString = string.Join(" ", fields);
                     writer.WriteLine(seqString);
                 }
                 writer.Close();

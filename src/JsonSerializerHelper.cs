@@ -10,11 +10,11 @@ namespace Meldania
         /// </summary>
         public static void SaveJsonFile(this object obj, string filename)
         {
-            JsonSerializer o = new JsonSerializer();
-            o.Formatting = Newtonsoft.Json.Formatting.Indented;
+            JsonSerializer serializer = new JsonSerializer();
+            serializer.Formatting = Newtonsoft.Json.Formatting.Indented;
             using (var sw = new StreamWriter(filename))
             {
-                o.Serialize(sw, obj);
+                serializer.Serialize(sw, obj);
             }
         }
 
@@ -23,12 +23,12 @@ namespace Meldania
         /// </summary>
         public static object LoadJsonFile(string filename)
         {
-            JsonSerializer o = new JsonSerializer();
+            JsonSerializer serializer = new JsonSerializer();
             using (StreamReader sr = new StreamReader(filename))
             {
                 using (JsonTextReader jtr = new JsonTextReader(sr))
                 {
-                    return o.Deserialize(jtr);
+                    return serializer.Deserialize(jtr);
                 }
             }
         }

@@ -14,7 +14,7 @@ namespace Meldania
         public static T[][] LoadPlain<T>(string filename, char delimiter = ',')
             where T:struct
         {
-            List<T[]> rs = new List<T[]>();
+            List<T[]> rows = new List<T[]>();
             using (StreamReader reader = new StreamReader(filename))
             {
                 while (!reader.EndOfStream)
@@ -24,10 +24,10 @@ namespace Meldania
                         line.Split(delimiter).Select(x => x.Trim());
                     IEnumerable<T> numbers = 
                         splitted.Select(x => (T)Convert.ChangeType(x,typeof(T)));
-                    rs.Add(numbers.ToArray());
+                    rows.Add(numbers.ToArray());
                 }
             }
-            return rs.ToArray();
+            return rows.ToArray();
         }
 
         /// <summary>

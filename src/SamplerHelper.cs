@@ -145,12 +145,12 @@ namespace Meldania
             {
                 // Swapping with any position, not only the remaining ones, gives a slightly
                 // non-uniform permutation.
-                var r1 = r.Next(cnt);
+                var randomIndex = r.Next(cnt);
                 foreach (var item in col)
                 {
                     swapper = item[i];
-                    item[i] = item[r1];
-                    item[r1] = swapper;
+                    item[i] = item[randomIndex];
+                    item[randomIndex] = swapper;
                 }
             }
         }

@@ -36,13 +36,13 @@ namespace Meldania
             if (AminoacidToByte == null)
             {
                 AminoacidToByte = new Dictionary<char, byte>();
-                for (char displayed = 'A'; displayed <= 'Z'; displayed++)
+                for (char upper = 'A'; upper <= 'Z'; upper++)
                 {
-                    AminoacidToByte[displayed] = (byte)(displayed - 'A');
+                    AminoacidToByte[upper] = (byte)(upper - 'A');
                 }
-                for (char character3 = 'a'; character3 <= 'z'; character3++)
+                for (char lower = 'a'; lower <= 'z'; lower++)
                 {
-                    AminoacidToByte[character3] = (byte)(character3 - 'a');
+                    AminoacidToByte[lower] = (byte)(lower - 'a');
                 }
             }
             // Letters of either case map to 0..25 ('A' and 'a' both give 0). Any other character,
@@ -137,9 +137,9 @@ namespace Meldania
         {
             // The stored sequence text can hold whitespace or line breaks. Only letters are kept,
             // so offsets count residues and not raw characters.
-            string primitiveSequence = uniprotEntry.sequence.Value;
-            StringBuilder builder = new StringBuilder(primitiveSequence.Length);
-            foreach (char c in primitiveSequence)
+            string rawSequence = uniprotEntry.sequence.Value;
+            StringBuilder builder = new StringBuilder(rawSequence.Length);
+            foreach (char c in rawSequence)
             {
                 if (Char.IsLetter(c))
                 {
