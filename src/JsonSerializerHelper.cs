@@ -11,7 +11,7 @@ namespace Meldania
         public static void SaveJsonFile(this object obj, string filename)
         {
             JsonSerializer serializer = new JsonSerializer();
-            serializer.Formatting = Newtonsoft.Json.Formatting.Indented;
+            serializer.Formatting = Formatting.Indented;
             using (var sw = new StreamWriter(filename))
             {
                 serializer.Serialize(sw, obj);

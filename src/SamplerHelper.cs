@@ -51,11 +51,6 @@ namespace Meldania
             List<int> collisions = new List<int>();
             var seqenum = sequences.GetEnumerator();
             var idxenum = positiveIndices.GetEnumerator();
-            var seqenum2 = sequences.GetEnumerator();
-            var idxenum2 = positiveIndices.GetEnumerator();
-            //reseteamos el estado de los numeradores
-            seqenum = sequences.GetEnumerator();
-            idxenum = positiveIndices.GetEnumerator();
             //iteramos en los pares idx-seq
             while (idxenum.MoveNext() && seqenum.MoveNext())
             {
@@ -69,8 +64,8 @@ namespace Meldania
                     if (i == posidx)
                         continue;
                     //hacemos un sliding window en segundo enumerador
-                    seqenum2 = sequences.GetEnumerator();
-                    idxenum2 = positiveIndices.GetEnumerator();
+                    var seqenum2 = sequences.GetEnumerator();
+                    var idxenum2 = positiveIndices.GetEnumerator();
                     while (idxenum2.MoveNext() && seqenum2.MoveNext())
                     {
                         var seq2 = seqenum2.Current;
@@ -106,7 +101,7 @@ namespace Meldania
             for (int i = 0; i < samplesPerClass.Length; i++)
             {
                 var data = samplesPerClass[i];
-                var tag = new[] { ((T)Convert.ChangeType(i, typeof(T))) };
+                var tag = new[] { (T)Convert.ChangeType(i, typeof(T)) };
                 foreach (var item in data)
                 {
                     yield return tag.Concat(item);

@@ -10,10 +10,9 @@ namespace Meldania
         /// </summary>
         public static int[][] ToIntegerArrays(this ISet<byte[]> set)
         {
-            var r = set.Select(
+            return set.Select(
                                 x => x.Select(y => (int)y).ToArray()
                               ).ToArray();
-            return r;
         }
     }
 }

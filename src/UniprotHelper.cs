@@ -16,8 +16,7 @@ namespace Meldania
                 return String.Empty;
             }
             // Entries are separated by a comma and a space. Example: "P1, Q2".
-            var result = String.Join(", ", entry.accession);
-            return result;
+            return String.Join(", ", entry.accession);
         }
 
         public static bool AreConsecutive(featureType f1, featureType f2)
@@ -47,23 +46,20 @@ namespace Meldania
             }
             // Letters of either case map to 0..25 ('A' and 'a' both give 0). Any other character,
             // such as a digit, throws KeyNotFoundException.
-            var result = str.Select(x => AminoacidToByte[x]).ToArray();
-            return result;
+            return str.Select(x => AminoacidToByte[x]).ToArray();
         }
 
         public static byte[] GetPartialSequenceAsByteString(this entry entry, int startOffset, int length)
         {
             var sequenceString = GetPartialSequence(entry, startOffset, length);
-            var result = TranslateAminoacidStringToByteString(sequenceString);
-            return result;
+            return TranslateAminoacidStringToByteString(sequenceString);
         }
 
         public static byte[] GetSequenceAsByteString(this entry entry)
         {
             // The length comes from the letter-only sequence, so the range always covers the whole
             // cleaned sequence.
-            var result = entry.GetPartialSequenceAsByteString(0, entry.GetSequence().Length);
-            return result;
+            return entry.GetPartialSequenceAsByteString(0, entry.GetSequence().Length);
         }
 
         public static string GetLocationsString(this featureType feature)
@@ -73,8 +69,7 @@ namespace Meldania
                 return String.Empty;
             }
             var locations = feature.location.Items.Select(x => x.position.ToString());
-            var result = String.Join(", ", locations);
-            return result;
+            return String.Join(", ", locations);
         }
 
         /// <summary>
@@ -101,14 +96,12 @@ namespace Meldania
         public static int GetFirstLocation(this featureType feature)
         {
             // Throws when location or Items is null or empty. Each item's position is cast to int.
-            int result = (int)feature.location.Items.First().position;
-            return result;
+            return (int)feature.location.Items.First().position;
         }
 
         public static int GetLastLocation(this featureType feature)
         {
-            int result = (int)feature.location.Items.Last().position;
-            return result;
+            return (int)feature.location.Items.Last().position;
         }
 
         public static int GetFeatureLength(this featureType feature)
